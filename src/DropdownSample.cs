@@ -9,7 +9,7 @@ public class DropdownSample : MonoBehaviour
     public void OnButtonClick()
     {
         // GetComponent returns null when no TMP_Dropdown is on this GameObject.
-        TMP_Dropdown _dropdown = GetComponent<TMP_Dropdown>();
-        Debug.Log(_dropdown);
+        TMP_Dropdown dropdown = GetComponent<TMP_Dropdown>();
+        Debug.Log(dropdown);
     }
 }
